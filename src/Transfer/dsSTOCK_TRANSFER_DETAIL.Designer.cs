@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using System.Text;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -55,20 +54,20 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             else
             {
                 string s = (string)info.GetValue("XmlSchema", typeof(string));
-                XmlTextReader schemaReader = new XmlTextReader((TextReader)new StringReader(s));
+                XmlTextReader schemaReader = new XmlTextReader(new StringReader(s));
                 schemaReader.XmlResolver = null;
                 if (this.DetermineSchemaSerializationMode(info, context) == SchemaSerializationMode.IncludeSchema)
                 {
                     DataSet dataSet = new DataSet();
-                    dataSet.ReadXmlSchema((XmlReader)schemaReader);
+                    dataSet.ReadXmlSchema(schemaReader);
                     if (dataSet.Tables["STOCK_TRANSFER"] != null)
-                        this.Tables.Add((DataTable)new STOCK_TRANSFERDataTable(dataSet.Tables["STOCK_TRANSFER"]));
+                        this.Tables.Add(new STOCK_TRANSFERDataTable(dataSet.Tables["STOCK_TRANSFER"]));
                     if (dataSet.Tables["STOCK_TRANSFER_DETAIL"] != null)
-                        this.Tables.Add((DataTable)new STOCK_TRANSFER_DETAILDataTable(dataSet.Tables["STOCK_TRANSFER_DETAIL"]));
+                        this.Tables.Add(new STOCK_TRANSFER_DETAILDataTable(dataSet.Tables["STOCK_TRANSFER_DETAIL"]));
                     if (dataSet.Tables["STOCK_TRANSFER_ByDate"] != null)
-                        this.Tables.Add((DataTable)new STOCK_TRANSFER_ByDateDataTable(dataSet.Tables["STOCK_TRANSFER_ByDate"]));
+                        this.Tables.Add(new STOCK_TRANSFER_ByDateDataTable(dataSet.Tables["STOCK_TRANSFER_ByDate"]));
                     if (dataSet.Tables["STOCK_TRANSFER_DETAIL_ByDate"] != null)
-                        this.Tables.Add((DataTable)new STOCK_TRANSFER_DETAIL_ByDateDataTable(dataSet.Tables["STOCK_TRANSFER_DETAIL_ByDate"]));
+                        this.Tables.Add(new STOCK_TRANSFER_DETAIL_ByDateDataTable(dataSet.Tables["STOCK_TRANSFER_DETAIL_ByDate"]));
                     this.DataSetName = dataSet.DataSetName;
                     this.Prefix = dataSet.Prefix;
                     this.Namespace = dataSet.Namespace;
@@ -79,7 +78,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     this.InitVars();
                 }
                 else
-                    this.ReadXmlSchema((XmlReader)schemaReader);
+                    this.ReadXmlSchema(schemaReader);
                 this.GetSerializationData(info, context);
                 CollectionChangeEventHandler changeEventHandler = new CollectionChangeEventHandler(this.SchemaChanged);
                 this.Tables.CollectionChanged += changeEventHandler;
@@ -156,7 +155,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             dsSTOCK_TRANSFER_DETAIL transferDetailDetail = (dsSTOCK_TRANSFER_DETAIL)base.Clone();
             transferDetailDetail.InitVars();
             transferDetailDetail.SchemaSerializationMode = this.SchemaSerializationMode;
-            return (DataSet)transferDetailDetail;
+            return transferDetailDetail;
         }
 
         [DebuggerNonUserCode]
@@ -180,13 +179,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 DataSet dataSet = new DataSet();
                 dataSet.ReadXml(reader);
                 if (dataSet.Tables["STOCK_TRANSFER"] != null)
-                    this.Tables.Add((DataTable)new STOCK_TRANSFERDataTable(dataSet.Tables["STOCK_TRANSFER"]));
+                    this.Tables.Add(new STOCK_TRANSFERDataTable(dataSet.Tables["STOCK_TRANSFER"]));
                 if (dataSet.Tables["STOCK_TRANSFER_DETAIL"] != null)
-                    this.Tables.Add((DataTable)new STOCK_TRANSFER_DETAILDataTable(dataSet.Tables["STOCK_TRANSFER_DETAIL"]));
+                    this.Tables.Add(new STOCK_TRANSFER_DETAILDataTable(dataSet.Tables["STOCK_TRANSFER_DETAIL"]));
                 if (dataSet.Tables["STOCK_TRANSFER_ByDate"] != null)
-                    this.Tables.Add((DataTable)new STOCK_TRANSFER_ByDateDataTable(dataSet.Tables["STOCK_TRANSFER_ByDate"]));
+                    this.Tables.Add(new STOCK_TRANSFER_ByDateDataTable(dataSet.Tables["STOCK_TRANSFER_ByDate"]));
                 if (dataSet.Tables["STOCK_TRANSFER_DETAIL_ByDate"] != null)
-                    this.Tables.Add((DataTable)new STOCK_TRANSFER_DETAIL_ByDateDataTable(dataSet.Tables["STOCK_TRANSFER_DETAIL_ByDate"]));
+                    this.Tables.Add(new STOCK_TRANSFER_DETAIL_ByDateDataTable(dataSet.Tables["STOCK_TRANSFER_DETAIL_ByDate"]));
                 this.DataSetName = dataSet.DataSetName;
                 this.Prefix = dataSet.Prefix;
                 this.Namespace = dataSet.Namespace;
@@ -207,9 +206,9 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
         protected override XmlSchema GetSchemaSerializable()
         {
             MemoryStream memoryStream = new MemoryStream();
-            this.WriteXmlSchema((XmlWriter)new XmlTextWriter((Stream)memoryStream, (Encoding)null));
+            this.WriteXmlSchema(new XmlTextWriter(memoryStream, null));
             memoryStream.Position = 0L;
-            return XmlSchema.Read((XmlReader)new XmlTextReader((Stream)memoryStream), (ValidationEventHandler)null);
+            return XmlSchema.Read(new XmlTextReader(memoryStream), null);
         }
 
         [DebuggerNonUserCode]
@@ -245,13 +244,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.tableSTOCK_TRANSFER = new STOCK_TRANSFERDataTable();
-            this.Tables.Add((DataTable)this.tableSTOCK_TRANSFER);
+            this.Tables.Add(this.tableSTOCK_TRANSFER);
             this.tableSTOCK_TRANSFER_DETAIL = new STOCK_TRANSFER_DETAILDataTable();
-            this.Tables.Add((DataTable)this.tableSTOCK_TRANSFER_DETAIL);
+            this.Tables.Add(this.tableSTOCK_TRANSFER_DETAIL);
             this.tableSTOCK_TRANSFER_ByDate = new STOCK_TRANSFER_ByDateDataTable();
-            this.Tables.Add((DataTable)this.tableSTOCK_TRANSFER_ByDate);
+            this.Tables.Add(this.tableSTOCK_TRANSFER_ByDate);
             this.tableSTOCK_TRANSFER_DETAIL_ByDate = new STOCK_TRANSFER_DETAIL_ByDateDataTable();
-            this.Tables.Add((DataTable)this.tableSTOCK_TRANSFER_DETAIL_ByDate);
+            this.Tables.Add(this.tableSTOCK_TRANSFER_DETAIL_ByDate);
         }
 
         [DebuggerNonUserCode]
@@ -294,31 +293,31 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             XmlSchemaSequence schemaSequence = new XmlSchemaSequence();
             XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
             xmlSchemaAny.Namespace = transferDetailDetail.Namespace;
-            ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny);
+            schemaSequence.Items.Add(xmlSchemaAny);
             schemaComplexType.Particle = schemaSequence;
             XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
-            if (xs.Contains(((XmlSchema)schemaSerializable).TargetNamespace))
+            if (xs.Contains(schemaSerializable.TargetNamespace))
             {
                 MemoryStream memoryStream1 = new MemoryStream();
                 MemoryStream memoryStream2 = new MemoryStream();
                 try
                 {
-                    XmlSchema current = (XmlSchema)null;
-                    ((XmlSchema)schemaSerializable).Write((Stream)memoryStream1);
+                    XmlSchema current = null;
+                    schemaSerializable.Write(memoryStream1);
                     IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
-                    while (((IEnumerator)enumerator).MoveNext())
+                    while (enumerator.MoveNext())
                     {
-                        current = (XmlSchema)((IEnumerator)enumerator).Current;
-                        ((Stream)memoryStream2).SetLength(0L);
-                        ((XmlSchema)current).Write((Stream)memoryStream2);
-                        if (((Stream)memoryStream1).Length == ((Stream)memoryStream2).Length)
+                        current = (XmlSchema)enumerator.Current;
+                        memoryStream2.SetLength(0L);
+                        current.Write(memoryStream2);
+                        if (memoryStream1.Length == memoryStream2.Length)
                         {
-                            ((Stream)memoryStream1).Position = 0L;
-                            ((Stream)memoryStream2).Position = 0L;
+                            memoryStream1.Position = 0L;
+                            memoryStream2.Position = 0L;
                             do
                                 ;
-                            while (((Stream)memoryStream1).Position != ((Stream)memoryStream1).Length && ((Stream)memoryStream1).ReadByte() == ((Stream)memoryStream2).ReadByte());
-                            if (((Stream)memoryStream1).Position == ((Stream)memoryStream1).Length)
+                            while (memoryStream1.Position != memoryStream1.Length && memoryStream1.ReadByte() == memoryStream2.ReadByte());
+                            if (memoryStream1.Position == memoryStream1.Length)
                                 return schemaComplexType;
                         }
                     }
@@ -326,9 +325,9 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 finally
                 {
                     if (memoryStream1 != null)
-                        ((Stream)memoryStream1).Close();
+                        memoryStream1.Close();
                     if (memoryStream2 != null)
-                        ((Stream)memoryStream2).Close();
+                        memoryStream2.Close();
                 }
             }
             xs.Add(schemaSerializable);
@@ -507,7 +506,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             public void AddSTOCK_TRANSFER_ByDateRow(STOCK_TRANSFER_ByDateRow row)
             {
-                this.Rows.Add((DataRow)row);
+                this.Rows.Add(row);
             }
 
             [DebuggerNonUserCode]
@@ -516,21 +515,21 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 STOCK_TRANSFER_ByDateRow transferByDateRow = (STOCK_TRANSFER_ByDateRow)this.NewRow();
                 object[] objArray = new object[12]
                 {
-         (object) IsPrint,
-         (object) IsBarcode,
-         (object) ID,
-         (object) RefDate,
-         (object) RefType,
-         (object) FromStock_ID,
-         (object) ToStock_ID,
-         (object) Amount,
-         (object) Description,
-         (object) Active,
-         (object) Employee_Name,
-         (object) Employee_ID
+                    IsPrint,
+                    IsBarcode,
+                    ID,
+                    RefDate,
+                    RefType,
+                    FromStock_ID,
+                    ToStock_ID,
+                    Amount,
+                    Description,
+                    Active,
+                    Employee_Name,
+                    Employee_ID
                 };
                 transferByDateRow.ItemArray = objArray;
-                this.Rows.Add((DataRow)transferByDateRow);
+                this.Rows.Add(transferByDateRow);
                 return transferByDateRow;
             }
 
@@ -545,13 +544,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             {
                 STOCK_TRANSFER_ByDateDataTable transferByDateDataTable = (STOCK_TRANSFER_ByDateDataTable)base.Clone();
                 transferByDateDataTable.InitVars();
-                return (DataTable)transferByDateDataTable;
+                return transferByDateDataTable;
             }
 
             [DebuggerNonUserCode]
             protected override DataTable CreateInstance()
             {
-                return (DataTable)new STOCK_TRANSFER_ByDateDataTable();
+                return new STOCK_TRANSFER_ByDateDataTable();
             }
 
             [DebuggerNonUserCode]
@@ -574,29 +573,29 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             private void InitClass()
             {
-                this.columnIsPrint = new DataColumn("IsPrint", typeof(bool), (string)null, MappingType.Element);
+                this.columnIsPrint = new DataColumn("IsPrint", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsPrint);
-                this.columnIsBarcode = new DataColumn("IsBarcode", typeof(bool), (string)null, MappingType.Element);
+                this.columnIsBarcode = new DataColumn("IsBarcode", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsBarcode);
-                this.columnID = new DataColumn("ID", typeof(string), (string)null, MappingType.Element);
+                this.columnID = new DataColumn("ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRefDate = new DataColumn("RefDate", typeof(DateTime), (string)null, MappingType.Element);
+                this.columnRefDate = new DataColumn("RefDate", typeof(DateTime), null, MappingType.Element);
                 base.Columns.Add(this.columnRefDate);
-                this.columnRefType = new DataColumn("RefType", typeof(int), (string)null, MappingType.Element);
+                this.columnRefType = new DataColumn("RefType", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRefType);
-                this.columnFromStock_ID = new DataColumn("FromStock_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnFromStock_ID = new DataColumn("FromStock_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnFromStock_ID);
-                this.columnToStock_ID = new DataColumn("ToStock_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnToStock_ID = new DataColumn("ToStock_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnToStock_ID);
-                this.columnAmount = new DataColumn("Amount", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnAmount = new DataColumn("Amount", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnAmount);
-                this.columnDescription = new DataColumn("Description", typeof(string), (string)null, MappingType.Element);
+                this.columnDescription = new DataColumn("Description", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDescription);
-                this.columnActive = new DataColumn("Active", typeof(bool), (string)null, MappingType.Element);
+                this.columnActive = new DataColumn("Active", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnActive);
-                this.columnEmployee_Name = new DataColumn("Employee_Name", typeof(string), (string)null, MappingType.Element);
+                this.columnEmployee_Name = new DataColumn("Employee_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnEmployee_Name);
-                this.columnEmployee_ID = new DataColumn("Employee_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnEmployee_ID = new DataColumn("Employee_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnEmployee_ID);
                 this.columnID.MaxLength = 20;
                 this.columnFromStock_ID.MaxLength = 20;
@@ -615,7 +614,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
             {
-                return (DataRow)new STOCK_TRANSFER_ByDateRow(builder);
+                return new STOCK_TRANSFER_ByDateRow(builder);
             }
 
             [DebuggerNonUserCode]
@@ -630,7 +629,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowChanged(e);
                 if (this.STOCK_TRANSFER_ByDateRowChangedEvent == null)
                     return;
-                this.STOCK_TRANSFER_ByDateRowChangedEvent((object)this, new STOCK_TRANSFER_ByDateRowChangeEvent((STOCK_TRANSFER_ByDateRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_ByDateRowChangedEvent(this, new STOCK_TRANSFER_ByDateRowChangeEvent((STOCK_TRANSFER_ByDateRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -639,7 +638,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowChanging(e);
                 if (this.STOCK_TRANSFER_ByDateRowChangingEvent == null)
                     return;
-                this.STOCK_TRANSFER_ByDateRowChangingEvent((object)this, new STOCK_TRANSFER_ByDateRowChangeEvent((STOCK_TRANSFER_ByDateRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_ByDateRowChangingEvent(this, new STOCK_TRANSFER_ByDateRowChangeEvent((STOCK_TRANSFER_ByDateRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -648,7 +647,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowDeleted(e);
                 if (this.STOCK_TRANSFER_ByDateRowDeletedEvent == null)
                     return;
-                this.STOCK_TRANSFER_ByDateRowDeletedEvent((object)this, new STOCK_TRANSFER_ByDateRowChangeEvent((STOCK_TRANSFER_ByDateRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_ByDateRowDeletedEvent(this, new STOCK_TRANSFER_ByDateRowChangeEvent((STOCK_TRANSFER_ByDateRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -657,13 +656,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowDeleting(e);
                 if (this.STOCK_TRANSFER_ByDateRowDeletingEvent == null)
                     return;
-                this.STOCK_TRANSFER_ByDateRowDeletingEvent((object)this, new STOCK_TRANSFER_ByDateRowChangeEvent((STOCK_TRANSFER_ByDateRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_ByDateRowDeletingEvent(this, new STOCK_TRANSFER_ByDateRowChangeEvent((STOCK_TRANSFER_ByDateRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
             public void RemoveSTOCK_TRANSFER_ByDateRow(STOCK_TRANSFER_ByDateRow row)
             {
-                this.Rows.Remove((DataRow)row);
+                this.Rows.Remove(row);
             }
 
             [DebuggerNonUserCode]
@@ -677,44 +676,44 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 xmlSchemaAny1.MinOccurs = new Decimal(0);
                 xmlSchemaAny1.MaxOccurs = Decimal.MaxValue;
                 xmlSchemaAny1.ProcessContents = XmlSchemaContentProcessing.Lax;
-                ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny1);
+                schemaSequence.Items.Add(xmlSchemaAny1);
                 XmlSchemaAny xmlSchemaAny2 = new XmlSchemaAny();
                 xmlSchemaAny2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
                 xmlSchemaAny2.MinOccurs = new Decimal(1);
                 xmlSchemaAny2.ProcessContents = XmlSchemaContentProcessing.Lax;
-                ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny2);
+                schemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute schemaAttribute1 = new XmlSchemaAttribute();
                 schemaAttribute1.Name = "namespace";
                 schemaAttribute1.FixedValue = transferDetailDetail.Namespace;
-                schemaComplexType.Attributes.Add((XmlSchemaObject)schemaAttribute1);
+                schemaComplexType.Attributes.Add(schemaAttribute1);
                 XmlSchemaAttribute schemaAttribute2 = new XmlSchemaAttribute();
                 schemaAttribute2.Name = "tableTypeName";
                 schemaAttribute2.FixedValue = "STOCK_TRANSFER_ByDateDataTable";
-                schemaComplexType.Attributes.Add((XmlSchemaObject)schemaAttribute2);
+                schemaComplexType.Attributes.Add(schemaAttribute2);
                 schemaComplexType.Particle = schemaSequence;
                 XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
-                if (xs.Contains(((XmlSchema)schemaSerializable).TargetNamespace))
+                if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     MemoryStream memoryStream1 = new MemoryStream();
                     MemoryStream memoryStream2 = new MemoryStream();
                     try
                     {
-                        XmlSchema current = (XmlSchema)null;
-                        ((XmlSchema)schemaSerializable).Write((Stream)memoryStream1);
+                        XmlSchema current = null;
+                        schemaSerializable.Write(memoryStream1);
                         IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
-                        while (((IEnumerator)enumerator).MoveNext())
+                        while (enumerator.MoveNext())
                         {
-                            current = (XmlSchema)((IEnumerator)enumerator).Current;
-                            ((Stream)memoryStream2).SetLength(0L);
-                            ((XmlSchema)current).Write((Stream)memoryStream2);
-                            if (((Stream)memoryStream1).Length == ((Stream)memoryStream2).Length)
+                            current = (XmlSchema)enumerator.Current;
+                            memoryStream2.SetLength(0L);
+                            current.Write(memoryStream2);
+                            if (memoryStream1.Length == memoryStream2.Length)
                             {
-                                ((Stream)memoryStream1).Position = 0L;
-                                ((Stream)memoryStream2).Position = 0L;
+                                memoryStream1.Position = 0L;
+                                memoryStream2.Position = 0L;
                                 do
                                     ;
-                                while (((Stream)memoryStream1).Position != ((Stream)memoryStream1).Length && ((Stream)memoryStream1).ReadByte() == ((Stream)memoryStream2).ReadByte());
-                                if (((Stream)memoryStream1).Position == ((Stream)memoryStream1).Length)
+                                while (memoryStream1.Position != memoryStream1.Length && memoryStream1.ReadByte() == memoryStream2.ReadByte());
+                                if (memoryStream1.Position == memoryStream1.Length)
                                     return schemaComplexType;
                             }
                         }
@@ -722,9 +721,9 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     finally
                     {
                         if (memoryStream1 != null)
-                            ((Stream)memoryStream1).Close();
+                            memoryStream1.Close();
                         if (memoryStream2 != null)
-                            ((Stream)memoryStream2).Close();
+                            memoryStream2.Close();
                     }
                 }
                 xs.Add(schemaSerializable);
@@ -755,12 +754,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'IsPrint' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'IsPrint' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.IsPrintColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.IsPrintColumn] = value;
                 }
             }
 
@@ -775,12 +774,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'IsBarcode' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'IsBarcode' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.IsBarcodeColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.IsBarcodeColumn] = value;
                 }
             }
 
@@ -795,12 +794,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.IDColumn] = value;
                 }
             }
 
@@ -815,12 +814,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'RefDate' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'RefDate' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.RefDateColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.RefDateColumn] = value;
                 }
             }
 
@@ -835,12 +834,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'RefType' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'RefType' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.RefTypeColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.RefTypeColumn] = value;
                 }
             }
 
@@ -855,12 +854,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'FromStock_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'FromStock_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.FromStock_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.FromStock_IDColumn] = value;
                 }
             }
 
@@ -875,12 +874,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'ToStock_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'ToStock_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.ToStock_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.ToStock_IDColumn] = value;
                 }
             }
 
@@ -895,12 +894,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Amount' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Amount' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.AmountColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.AmountColumn] = value;
                 }
             }
 
@@ -915,12 +914,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Description' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Description' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.DescriptionColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.DescriptionColumn] = value;
                 }
             }
 
@@ -935,12 +934,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Active' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Active' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.ActiveColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.ActiveColumn] = value;
                 }
             }
 
@@ -955,12 +954,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Employee_Name' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Employee_Name' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.Employee_NameColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.Employee_NameColumn] = value;
                 }
             }
 
@@ -975,12 +974,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Employee_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Employee_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_ByDate.Employee_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_ByDate.Employee_IDColumn] = value;
                 }
             }
 
@@ -1376,7 +1375,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             public void AddSTOCK_TRANSFER_DETAIL_ByDateRow(STOCK_TRANSFER_DETAIL_ByDateRow row)
             {
-                this.Rows.Add((DataRow)row);
+                this.Rows.Add(row);
             }
 
             [DebuggerNonUserCode]
@@ -1385,28 +1384,28 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 STOCK_TRANSFER_DETAIL_ByDateRow detailByDateRow = (STOCK_TRANSFER_DETAIL_ByDateRow)this.NewRow();
                 object[] objArray = new object[19]
                 {
-         (object) Product_ID,
-         (object) Product_Name,
-         (object) OutStock,
-         (object) InStock,
-         (object) Unit,
-         (object) UnitPrice,
-         (object) Quantity,
-         (object) Amount,
-         (object) Batch,
-         (object) Serial,
-         (object) Description,
-         (object) Transfer_ID,
-         (object) RefType,
-         (object) ID,
-         (object) Unit_ID,
-         (object) Unit_Name,
-         (object) InStock_Name,
-         (object) OutStock_Name,
-         (object) RefDate
+                    Product_ID,
+                    Product_Name,
+                    OutStock,
+                    InStock,
+                    Unit,
+                    UnitPrice,
+                    Quantity,
+                    Amount,
+                    Batch,
+                    Serial,
+                    Description,
+                    Transfer_ID,
+                    RefType,
+                    ID,
+                    Unit_ID,
+                    Unit_Name,
+                    InStock_Name,
+                    OutStock_Name,
+                    RefDate
                 };
                 detailByDateRow.ItemArray = objArray;
-                this.Rows.Add((DataRow)detailByDateRow);
+                this.Rows.Add(detailByDateRow);
                 return detailByDateRow;
             }
 
@@ -1421,13 +1420,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             {
                 STOCK_TRANSFER_DETAIL_ByDateDataTable detailByDateDataTable = (STOCK_TRANSFER_DETAIL_ByDateDataTable)base.Clone();
                 detailByDateDataTable.InitVars();
-                return (DataTable)detailByDateDataTable;
+                return detailByDateDataTable;
             }
 
             [DebuggerNonUserCode]
             protected override DataTable CreateInstance()
             {
-                return (DataTable)new STOCK_TRANSFER_DETAIL_ByDateDataTable();
+                return new STOCK_TRANSFER_DETAIL_ByDateDataTable();
             }
 
             [DebuggerNonUserCode]
@@ -1457,43 +1456,43 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             private void InitClass()
             {
-                this.columnProduct_ID = new DataColumn("Product_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnProduct_ID = new DataColumn("Product_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnProduct_ID);
-                this.columnProduct_Name = new DataColumn("Product_Name", typeof(string), (string)null, MappingType.Element);
+                this.columnProduct_Name = new DataColumn("Product_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnProduct_Name);
-                this.columnOutStock = new DataColumn("OutStock", typeof(string), (string)null, MappingType.Element);
+                this.columnOutStock = new DataColumn("OutStock", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnOutStock);
-                this.columnInStock = new DataColumn("InStock", typeof(string), (string)null, MappingType.Element);
+                this.columnInStock = new DataColumn("InStock", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnInStock);
-                this.columnUnit = new DataColumn("Unit", typeof(string), (string)null, MappingType.Element);
+                this.columnUnit = new DataColumn("Unit", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnUnit);
-                this.columnUnitPrice = new DataColumn("UnitPrice", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnUnitPrice = new DataColumn("UnitPrice", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
-                this.columnQuantity = new DataColumn("Quantity", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnQuantity = new DataColumn("Quantity", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
-                this.columnAmount = new DataColumn("Amount", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnAmount = new DataColumn("Amount", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnAmount);
-                this.columnBatch = new DataColumn("Batch", typeof(string), (string)null, MappingType.Element);
+                this.columnBatch = new DataColumn("Batch", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnBatch);
-                this.columnSerial = new DataColumn("Serial", typeof(string), (string)null, MappingType.Element);
+                this.columnSerial = new DataColumn("Serial", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSerial);
-                this.columnDescription = new DataColumn("Description", typeof(string), (string)null, MappingType.Element);
+                this.columnDescription = new DataColumn("Description", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDescription);
-                this.columnTransfer_ID = new DataColumn("Transfer_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnTransfer_ID = new DataColumn("Transfer_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnTransfer_ID);
-                this.columnRefType = new DataColumn("RefType", typeof(int), (string)null, MappingType.Element);
+                this.columnRefType = new DataColumn("RefType", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRefType);
-                this.columnID = new DataColumn("ID", typeof(Guid), (string)null, MappingType.Element);
+                this.columnID = new DataColumn("ID", typeof(Guid), null, MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnUnit_ID = new DataColumn("Unit_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnUnit_ID = new DataColumn("Unit_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnUnit_ID);
-                this.columnUnit_Name = new DataColumn("Unit_Name", typeof(string), (string)null, MappingType.Element);
+                this.columnUnit_Name = new DataColumn("Unit_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnUnit_Name);
-                this.columnInStock_Name = new DataColumn("InStock_Name", typeof(string), (string)null, MappingType.Element);
+                this.columnInStock_Name = new DataColumn("InStock_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnInStock_Name);
-                this.columnOutStock_Name = new DataColumn("OutStock_Name", typeof(string), (string)null, MappingType.Element);
+                this.columnOutStock_Name = new DataColumn("OutStock_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnOutStock_Name);
-                this.columnRefDate = new DataColumn("RefDate", typeof(DateTime), (string)null, MappingType.Element);
+                this.columnRefDate = new DataColumn("RefDate", typeof(DateTime), null, MappingType.Element);
                 base.Columns.Add(this.columnRefDate);
                 this.columnProduct_ID.MaxLength = 20;
                 this.columnProduct_Name.MaxLength = 250;
@@ -1519,7 +1518,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
             {
-                return (DataRow)new STOCK_TRANSFER_DETAIL_ByDateRow(builder);
+                return new STOCK_TRANSFER_DETAIL_ByDateRow(builder);
             }
 
             [DebuggerNonUserCode]
@@ -1534,7 +1533,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowChanged(e);
                 if (this.STOCK_TRANSFER_DETAIL_ByDateRowChangedEvent == null)
                     return;
-                this.STOCK_TRANSFER_DETAIL_ByDateRowChangedEvent((object)this, new STOCK_TRANSFER_DETAIL_ByDateRowChangeEvent((STOCK_TRANSFER_DETAIL_ByDateRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_DETAIL_ByDateRowChangedEvent(this, new STOCK_TRANSFER_DETAIL_ByDateRowChangeEvent((STOCK_TRANSFER_DETAIL_ByDateRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -1543,7 +1542,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowChanging(e);
                 if (this.STOCK_TRANSFER_DETAIL_ByDateRowChangingEvent == null)
                     return;
-                this.STOCK_TRANSFER_DETAIL_ByDateRowChangingEvent((object)this, new STOCK_TRANSFER_DETAIL_ByDateRowChangeEvent((STOCK_TRANSFER_DETAIL_ByDateRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_DETAIL_ByDateRowChangingEvent(this, new STOCK_TRANSFER_DETAIL_ByDateRowChangeEvent((STOCK_TRANSFER_DETAIL_ByDateRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -1552,7 +1551,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowDeleted(e);
                 if (this.STOCK_TRANSFER_DETAIL_ByDateRowDeletedEvent == null)
                     return;
-                this.STOCK_TRANSFER_DETAIL_ByDateRowDeletedEvent((object)this, new STOCK_TRANSFER_DETAIL_ByDateRowChangeEvent((STOCK_TRANSFER_DETAIL_ByDateRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_DETAIL_ByDateRowDeletedEvent(this, new STOCK_TRANSFER_DETAIL_ByDateRowChangeEvent((STOCK_TRANSFER_DETAIL_ByDateRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -1561,13 +1560,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowDeleting(e);
                 if (this.STOCK_TRANSFER_DETAIL_ByDateRowDeletingEvent == null)
                     return;
-                this.STOCK_TRANSFER_DETAIL_ByDateRowDeletingEvent((object)this, new STOCK_TRANSFER_DETAIL_ByDateRowChangeEvent((STOCK_TRANSFER_DETAIL_ByDateRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_DETAIL_ByDateRowDeletingEvent(this, new STOCK_TRANSFER_DETAIL_ByDateRowChangeEvent((STOCK_TRANSFER_DETAIL_ByDateRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
             public void RemoveSTOCK_TRANSFER_DETAIL_ByDateRow(STOCK_TRANSFER_DETAIL_ByDateRow row)
             {
-                this.Rows.Remove((DataRow)row);
+                this.Rows.Remove(row);
             }
 
             [DebuggerNonUserCode]
@@ -1581,44 +1580,44 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 xmlSchemaAny1.MinOccurs = new Decimal(0);
                 xmlSchemaAny1.MaxOccurs = Decimal.MaxValue;
                 xmlSchemaAny1.ProcessContents = XmlSchemaContentProcessing.Lax;
-                ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny1);
+                schemaSequence.Items.Add(xmlSchemaAny1);
                 XmlSchemaAny xmlSchemaAny2 = new XmlSchemaAny();
                 xmlSchemaAny2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
                 xmlSchemaAny2.MinOccurs = new Decimal(1);
                 xmlSchemaAny2.ProcessContents = XmlSchemaContentProcessing.Lax;
-                ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny2);
+                schemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute schemaAttribute1 = new XmlSchemaAttribute();
                 schemaAttribute1.Name = "namespace";
                 schemaAttribute1.FixedValue = transferDetailDetail.Namespace;
-                schemaComplexType.Attributes.Add((XmlSchemaObject)schemaAttribute1);
+                schemaComplexType.Attributes.Add(schemaAttribute1);
                 XmlSchemaAttribute schemaAttribute2 = new XmlSchemaAttribute();
                 schemaAttribute2.Name = "tableTypeName";
                 schemaAttribute2.FixedValue = "STOCK_TRANSFER_DETAIL_ByDateDataTable";
-                schemaComplexType.Attributes.Add((XmlSchemaObject)schemaAttribute2);
+                schemaComplexType.Attributes.Add(schemaAttribute2);
                 schemaComplexType.Particle = schemaSequence;
                 XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
-                if (xs.Contains(((XmlSchema)schemaSerializable).TargetNamespace))
+                if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     MemoryStream memoryStream1 = new MemoryStream();
                     MemoryStream memoryStream2 = new MemoryStream();
                     try
                     {
-                        XmlSchema current = (XmlSchema)null;
-                        ((XmlSchema)schemaSerializable).Write((Stream)memoryStream1);
+                        XmlSchema current = null;
+                        schemaSerializable.Write(memoryStream1);
                         IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
-                        while (((IEnumerator)enumerator).MoveNext())
+                        while (enumerator.MoveNext())
                         {
-                            current = (XmlSchema)((IEnumerator)enumerator).Current;
-                            ((Stream)memoryStream2).SetLength(0L);
-                            ((XmlSchema)current).Write((Stream)memoryStream2);
-                            if (((Stream)memoryStream1).Length == ((Stream)memoryStream2).Length)
+                            current = (XmlSchema)enumerator.Current;
+                            memoryStream2.SetLength(0L);
+                            current.Write(memoryStream2);
+                            if (memoryStream1.Length == memoryStream2.Length)
                             {
-                                ((Stream)memoryStream1).Position = 0L;
-                                ((Stream)memoryStream2).Position = 0L;
+                                memoryStream1.Position = 0L;
+                                memoryStream2.Position = 0L;
                                 do
                                     ;
-                                while (((Stream)memoryStream1).Position != ((Stream)memoryStream1).Length && ((Stream)memoryStream1).ReadByte() == ((Stream)memoryStream2).ReadByte());
-                                if (((Stream)memoryStream1).Position == ((Stream)memoryStream1).Length)
+                                while (memoryStream1.Position != memoryStream1.Length && memoryStream1.ReadByte() == memoryStream2.ReadByte());
+                                if (memoryStream1.Position == memoryStream1.Length)
                                     return schemaComplexType;
                             }
                         }
@@ -1626,9 +1625,9 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     finally
                     {
                         if (memoryStream1 != null)
-                            ((Stream)memoryStream1).Close();
+                            memoryStream1.Close();
                         if (memoryStream2 != null)
-                            ((Stream)memoryStream2).Close();
+                            memoryStream2.Close();
                     }
                 }
                 xs.Add(schemaSerializable);
@@ -1659,12 +1658,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Product_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Product_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Product_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Product_IDColumn] = value;
                 }
             }
 
@@ -1679,12 +1678,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Product_Name' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Product_Name' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Product_NameColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Product_NameColumn] = value;
                 }
             }
 
@@ -1699,12 +1698,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'OutStock' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'OutStock' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.OutStockColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.OutStockColumn] = value;
                 }
             }
 
@@ -1719,12 +1718,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'InStock' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'InStock' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.InStockColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.InStockColumn] = value;
                 }
             }
 
@@ -1739,12 +1738,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Unit' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Unit' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.UnitColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.UnitColumn] = value;
                 }
             }
 
@@ -1759,12 +1758,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'UnitPrice' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'UnitPrice' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.UnitPriceColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.UnitPriceColumn] = value;
                 }
             }
 
@@ -1779,12 +1778,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Quantity' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Quantity' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.QuantityColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.QuantityColumn] = value;
                 }
             }
 
@@ -1799,12 +1798,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Amount' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Amount' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.AmountColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.AmountColumn] = value;
                 }
             }
 
@@ -1819,12 +1818,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Batch' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Batch' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.BatchColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.BatchColumn] = value;
                 }
             }
 
@@ -1839,12 +1838,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Serial' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Serial' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.SerialColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.SerialColumn] = value;
                 }
             }
 
@@ -1859,12 +1858,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Description' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Description' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.DescriptionColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.DescriptionColumn] = value;
                 }
             }
 
@@ -1879,12 +1878,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Transfer_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Transfer_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Transfer_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Transfer_IDColumn] = value;
                 }
             }
 
@@ -1899,12 +1898,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'RefType' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'RefType' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.RefTypeColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.RefTypeColumn] = value;
                 }
             }
 
@@ -1919,12 +1918,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.IDColumn] = value;
                 }
             }
 
@@ -1939,12 +1938,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Unit_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Unit_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Unit_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Unit_IDColumn] = value;
                 }
             }
 
@@ -1959,12 +1958,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Unit_Name' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Unit_Name' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Unit_NameColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.Unit_NameColumn] = value;
                 }
             }
 
@@ -1979,12 +1978,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'InStock_Name' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'InStock_Name' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.InStock_NameColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.InStock_NameColumn] = value;
                 }
             }
 
@@ -1999,12 +1998,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'OutStock_Name' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'OutStock_Name' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.OutStock_NameColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.OutStock_NameColumn] = value;
                 }
             }
 
@@ -2019,12 +2018,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'RefDate' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'RefDate' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.RefDateColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL_ByDate.RefDateColumn] = value;
                 }
             }
 
@@ -2532,7 +2531,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             public void AddSTOCK_TRANSFER_DETAILRow(STOCK_TRANSFER_DETAILRow row)
             {
-                this.Rows.Add((DataRow)row);
+                this.Rows.Add(row);
             }
 
             [DebuggerNonUserCode]
@@ -2541,32 +2540,32 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 STOCK_TRANSFER_DETAILRow transferDetailRow = (STOCK_TRANSFER_DETAILRow)this.NewRow();
                 object[] objArray = new object[23]
                 {
-         (object) Error,
-         (object) Product_Type_ID,
-         (object) ErrorText,
-         (object) Transfer_ID,
-         (object) Product_ID,
-         (object) ItemID,
-         (object) Product_Name,
-         (object) OutStock,
-         (object) InStock,
-         (object) Unit,
-         (object) UnitConvert,
-         (object) UnitPrice,
-         (object) Quantity,
-         (object) Amount,
-         (object) Batch,
-         (object) Serial,
-         (object) Description,
-         (object) Sorted,
-         (object) RefType,
-         (object) StoreID,
-         (object) QtyConvert,
-         (object) ID,
-         (object) Unit_Name
+                    Error,
+                    Product_Type_ID,
+                    ErrorText,
+                    Transfer_ID,
+                    Product_ID,
+                    ItemID,
+                    Product_Name,
+                    OutStock,
+                    InStock,
+                    Unit,
+                    UnitConvert,
+                    UnitPrice,
+                    Quantity,
+                    Amount,
+                    Batch,
+                    Serial,
+                    Description,
+                    Sorted,
+                    RefType,
+                    StoreID,
+                    QtyConvert,
+                    ID,
+                    Unit_Name
                 };
                 transferDetailRow.ItemArray = objArray;
-                this.Rows.Add((DataRow)transferDetailRow);
+                this.Rows.Add(transferDetailRow);
                 return transferDetailRow;
             }
 
@@ -2581,13 +2580,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             {
                 STOCK_TRANSFER_DETAILDataTable transferDetailDataTable = (STOCK_TRANSFER_DETAILDataTable)base.Clone();
                 transferDetailDataTable.InitVars();
-                return (DataTable)transferDetailDataTable;
+                return transferDetailDataTable;
             }
 
             [DebuggerNonUserCode]
             protected override DataTable CreateInstance()
             {
-                return (DataTable)new STOCK_TRANSFER_DETAILDataTable();
+                return new STOCK_TRANSFER_DETAILDataTable();
             }
 
             [DebuggerNonUserCode]
@@ -2621,84 +2620,84 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             private void InitClass()
             {
-                this.columnError = new DataColumn("Error", typeof(int), (string)null, MappingType.Element);
+                this.columnError = new DataColumn("Error", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnError);
-                this.columnProduct_Type_ID = new DataColumn("Product_Type_ID", typeof(int), (string)null, MappingType.Element);
+                this.columnProduct_Type_ID = new DataColumn("Product_Type_ID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnProduct_Type_ID);
-                this.columnErrorText = new DataColumn("ErrorText", typeof(string), (string)null, MappingType.Element);
+                this.columnErrorText = new DataColumn("ErrorText", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnErrorText);
-                this.columnTransfer_ID = new DataColumn("Transfer_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnTransfer_ID = new DataColumn("Transfer_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnTransfer_ID);
-                this.columnProduct_ID = new DataColumn("Product_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnProduct_ID = new DataColumn("Product_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnProduct_ID);
-                this.columnItemID = new DataColumn("ItemID", typeof(string), (string)null, MappingType.Element);
+                this.columnItemID = new DataColumn("ItemID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnItemID);
-                this.columnProduct_Name = new DataColumn("Product_Name", typeof(string), (string)null, MappingType.Element);
+                this.columnProduct_Name = new DataColumn("Product_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnProduct_Name);
-                this.columnOutStock = new DataColumn("OutStock", typeof(string), (string)null, MappingType.Element);
+                this.columnOutStock = new DataColumn("OutStock", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnOutStock);
-                this.columnInStock = new DataColumn("InStock", typeof(string), (string)null, MappingType.Element);
+                this.columnInStock = new DataColumn("InStock", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnInStock);
-                this.columnUnit = new DataColumn("Unit", typeof(string), (string)null, MappingType.Element);
+                this.columnUnit = new DataColumn("Unit", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnUnit);
-                this.columnUnitConvert = new DataColumn("UnitConvert", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnUnitConvert = new DataColumn("UnitConvert", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnUnitConvert);
-                this.columnUnitPrice = new DataColumn("UnitPrice", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnUnitPrice = new DataColumn("UnitPrice", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnUnitPrice);
-                this.columnQuantity = new DataColumn("Quantity", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnQuantity = new DataColumn("Quantity", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
-                this.columnAmount = new DataColumn("Amount", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnAmount = new DataColumn("Amount", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnAmount);
-                this.columnBatch = new DataColumn("Batch", typeof(string), (string)null, MappingType.Element);
+                this.columnBatch = new DataColumn("Batch", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnBatch);
-                this.columnSerial = new DataColumn("Serial", typeof(string), (string)null, MappingType.Element);
+                this.columnSerial = new DataColumn("Serial", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSerial);
-                this.columnDescription = new DataColumn("Description", typeof(string), (string)null, MappingType.Element);
+                this.columnDescription = new DataColumn("Description", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDescription);
-                this.columnSorted = new DataColumn("Sorted", typeof(long), (string)null, MappingType.Element);
+                this.columnSorted = new DataColumn("Sorted", typeof(long), null, MappingType.Element);
                 base.Columns.Add(this.columnSorted);
-                this.columnRefType = new DataColumn("RefType", typeof(int), (string)null, MappingType.Element);
+                this.columnRefType = new DataColumn("RefType", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRefType);
-                this.columnStoreID = new DataColumn("StoreID", typeof(long), (string)null, MappingType.Element);
+                this.columnStoreID = new DataColumn("StoreID", typeof(long), null, MappingType.Element);
                 base.Columns.Add(this.columnStoreID);
-                this.columnQtyConvert = new DataColumn("QtyConvert", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnQtyConvert = new DataColumn("QtyConvert", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnQtyConvert);
-                this.columnID = new DataColumn("ID", typeof(Guid), (string)null, MappingType.Element);
+                this.columnID = new DataColumn("ID", typeof(Guid), null, MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnUnit_Name = new DataColumn("Unit_Name", typeof(string), (string)null, MappingType.Element);
+                this.columnUnit_Name = new DataColumn("Unit_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnUnit_Name);
-                this.columnError.DefaultValue = (object)0;
-                this.columnProduct_Type_ID.DefaultValue = (object)0;
-                this.columnErrorText.DefaultValue = (object)"";
+                this.columnError.DefaultValue = 0;
+                this.columnProduct_Type_ID.DefaultValue = 0;
+                this.columnErrorText.DefaultValue = "";
                 this.columnErrorText.MaxLength = 255;
-                this.columnTransfer_ID.DefaultValue = (object)"";
+                this.columnTransfer_ID.DefaultValue = "";
                 this.columnTransfer_ID.MaxLength = 20;
-                this.columnProduct_ID.DefaultValue = (object)"";
+                this.columnProduct_ID.DefaultValue = "";
                 this.columnProduct_ID.MaxLength = 20;
-                this.columnItemID.DefaultValue = (object)"";
+                this.columnItemID.DefaultValue = "";
                 this.columnItemID.MaxLength = 20;
-                this.columnProduct_Name.DefaultValue = (object)"";
+                this.columnProduct_Name.DefaultValue = "";
                 this.columnProduct_Name.MaxLength = 250;
-                this.columnOutStock.DefaultValue = (object)"";
+                this.columnOutStock.DefaultValue = "";
                 this.columnOutStock.MaxLength = 20;
-                this.columnInStock.DefaultValue = (object)"";
+                this.columnInStock.DefaultValue = "";
                 this.columnInStock.MaxLength = 20;
-                this.columnUnit.DefaultValue = (object)"";
+                this.columnUnit.DefaultValue = "";
                 this.columnUnit.MaxLength = 20;
-                this.columnUnitConvert.DefaultValue = (object)1M;
-                this.columnUnitPrice.DefaultValue = (object)0M;
-                this.columnQuantity.DefaultValue = (object)0M;
-                this.columnAmount.DefaultValue = (object)0M;
-                this.columnBatch.DefaultValue = (object)"";
+                this.columnUnitConvert.DefaultValue = 1M;
+                this.columnUnitPrice.DefaultValue = 0M;
+                this.columnQuantity.DefaultValue = 0M;
+                this.columnAmount.DefaultValue = 0M;
+                this.columnBatch.DefaultValue = "";
                 this.columnBatch.MaxLength = 50;
-                this.columnSerial.DefaultValue = (object)"";
+                this.columnSerial.DefaultValue = "";
                 this.columnSerial.MaxLength = 50;
-                this.columnDescription.DefaultValue = (object)"";
+                this.columnDescription.DefaultValue = "";
                 this.columnDescription.MaxLength = 255;
-                this.columnSorted.DefaultValue = (object)0L;
-                this.columnRefType.DefaultValue = (object)0;
-                this.columnStoreID.DefaultValue = (object)0L;
-                this.columnQtyConvert.DefaultValue = (object)0M;
+                this.columnSorted.DefaultValue = 0L;
+                this.columnRefType.DefaultValue = 0;
+                this.columnStoreID.DefaultValue = 0L;
+                this.columnQtyConvert.DefaultValue = 0M;
                 this.columnUnit_Name.MaxLength = 250;
             }
 
@@ -2711,7 +2710,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
             {
-                return (DataRow)new STOCK_TRANSFER_DETAILRow(builder);
+                return new STOCK_TRANSFER_DETAILRow(builder);
             }
 
             [DebuggerNonUserCode]
@@ -2726,7 +2725,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowChanged(e);
                 if (this.STOCK_TRANSFER_DETAILRowChangedEvent == null)
                     return;
-                this.STOCK_TRANSFER_DETAILRowChangedEvent((object)this, new STOCK_TRANSFER_DETAILRowChangeEvent((STOCK_TRANSFER_DETAILRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_DETAILRowChangedEvent(this, new STOCK_TRANSFER_DETAILRowChangeEvent((STOCK_TRANSFER_DETAILRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -2735,7 +2734,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowChanging(e);
                 if (this.STOCK_TRANSFER_DETAILRowChangingEvent == null)
                     return;
-                this.STOCK_TRANSFER_DETAILRowChangingEvent((object)this, new STOCK_TRANSFER_DETAILRowChangeEvent((STOCK_TRANSFER_DETAILRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_DETAILRowChangingEvent(this, new STOCK_TRANSFER_DETAILRowChangeEvent((STOCK_TRANSFER_DETAILRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -2744,7 +2743,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowDeleted(e);
                 if (this.STOCK_TRANSFER_DETAILRowDeletedEvent == null)
                     return;
-                this.STOCK_TRANSFER_DETAILRowDeletedEvent((object)this, new STOCK_TRANSFER_DETAILRowChangeEvent((STOCK_TRANSFER_DETAILRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_DETAILRowDeletedEvent(this, new STOCK_TRANSFER_DETAILRowChangeEvent((STOCK_TRANSFER_DETAILRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -2753,13 +2752,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowDeleting(e);
                 if (this.STOCK_TRANSFER_DETAILRowDeletingEvent == null)
                     return;
-                this.STOCK_TRANSFER_DETAILRowDeletingEvent((object)this, new STOCK_TRANSFER_DETAILRowChangeEvent((STOCK_TRANSFER_DETAILRow)e.Row, e.Action));
+                this.STOCK_TRANSFER_DETAILRowDeletingEvent(this, new STOCK_TRANSFER_DETAILRowChangeEvent((STOCK_TRANSFER_DETAILRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
             public void RemoveSTOCK_TRANSFER_DETAILRow(STOCK_TRANSFER_DETAILRow row)
             {
-                this.Rows.Remove((DataRow)row);
+                this.Rows.Remove(row);
             }
 
             [DebuggerNonUserCode]
@@ -2773,44 +2772,44 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 xmlSchemaAny1.MinOccurs = new Decimal(0);
                 xmlSchemaAny1.MaxOccurs = Decimal.MaxValue;
                 xmlSchemaAny1.ProcessContents = XmlSchemaContentProcessing.Lax;
-                ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny1);
+                schemaSequence.Items.Add(xmlSchemaAny1);
                 XmlSchemaAny xmlSchemaAny2 = new XmlSchemaAny();
                 xmlSchemaAny2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
                 xmlSchemaAny2.MinOccurs = new Decimal(1);
                 xmlSchemaAny2.ProcessContents = XmlSchemaContentProcessing.Lax;
-                ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny2);
+                schemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute schemaAttribute1 = new XmlSchemaAttribute();
                 schemaAttribute1.Name = "namespace";
                 schemaAttribute1.FixedValue = transferDetailDetail.Namespace;
-                schemaComplexType.Attributes.Add((XmlSchemaObject)schemaAttribute1);
+                schemaComplexType.Attributes.Add(schemaAttribute1);
                 XmlSchemaAttribute schemaAttribute2 = new XmlSchemaAttribute();
                 schemaAttribute2.Name = "tableTypeName";
                 schemaAttribute2.FixedValue = "STOCK_TRANSFER_DETAILDataTable";
-                schemaComplexType.Attributes.Add((XmlSchemaObject)schemaAttribute2);
+                schemaComplexType.Attributes.Add(schemaAttribute2);
                 schemaComplexType.Particle = schemaSequence;
                 XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
-                if (xs.Contains(((XmlSchema)schemaSerializable).TargetNamespace))
+                if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     MemoryStream memoryStream1 = new MemoryStream();
                     MemoryStream memoryStream2 = new MemoryStream();
                     try
                     {
-                        XmlSchema current = (XmlSchema)null;
-                        ((XmlSchema)schemaSerializable).Write((Stream)memoryStream1);
+                        XmlSchema current = null;
+                        schemaSerializable.Write(memoryStream1);
                         IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
-                        while (((IEnumerator)enumerator).MoveNext())
+                        while (enumerator.MoveNext())
                         {
-                            current = (XmlSchema)((IEnumerator)enumerator).Current;
-                            ((Stream)memoryStream2).SetLength(0L);
-                            ((XmlSchema)current).Write((Stream)memoryStream2);
-                            if (((Stream)memoryStream1).Length == ((Stream)memoryStream2).Length)
+                            current = (XmlSchema)enumerator.Current;
+                            memoryStream2.SetLength(0L);
+                            current.Write(memoryStream2);
+                            if (memoryStream1.Length == memoryStream2.Length)
                             {
-                                ((Stream)memoryStream1).Position = 0L;
-                                ((Stream)memoryStream2).Position = 0L;
+                                memoryStream1.Position = 0L;
+                                memoryStream2.Position = 0L;
                                 do
                                     ;
-                                while (((Stream)memoryStream1).Position != ((Stream)memoryStream1).Length && ((Stream)memoryStream1).ReadByte() == ((Stream)memoryStream2).ReadByte());
-                                if (((Stream)memoryStream1).Position == ((Stream)memoryStream1).Length)
+                                while (memoryStream1.Position != memoryStream1.Length && memoryStream1.ReadByte() == memoryStream2.ReadByte());
+                                if (memoryStream1.Position == memoryStream1.Length)
                                     return schemaComplexType;
                             }
                         }
@@ -2818,9 +2817,9 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     finally
                     {
                         if (memoryStream1 != null)
-                            ((Stream)memoryStream1).Close();
+                            memoryStream1.Close();
                         if (memoryStream2 != null)
-                            ((Stream)memoryStream2).Close();
+                            memoryStream2.Close();
                     }
                 }
                 xs.Add(schemaSerializable);
@@ -2851,12 +2850,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Error' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Error' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.ErrorColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.ErrorColumn] = value;
                 }
             }
 
@@ -2871,12 +2870,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Product_Type_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Product_Type_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.Product_Type_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.Product_Type_IDColumn] = value;
                 }
             }
 
@@ -2891,12 +2890,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'ErrorText' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'ErrorText' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.ErrorTextColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.ErrorTextColumn] = value;
                 }
             }
 
@@ -2911,12 +2910,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Transfer_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Transfer_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.Transfer_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.Transfer_IDColumn] = value;
                 }
             }
 
@@ -2931,12 +2930,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Product_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Product_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.Product_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.Product_IDColumn] = value;
                 }
             }
 
@@ -2951,12 +2950,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'ItemID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'ItemID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.ItemIDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.ItemIDColumn] = value;
                 }
             }
 
@@ -2971,12 +2970,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Product_Name' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Product_Name' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.Product_NameColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.Product_NameColumn] = value;
                 }
             }
 
@@ -2991,12 +2990,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'OutStock' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'OutStock' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.OutStockColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.OutStockColumn] = value;
                 }
             }
 
@@ -3011,12 +3010,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'InStock' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'InStock' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.InStockColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.InStockColumn] = value;
                 }
             }
 
@@ -3031,12 +3030,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Unit' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Unit' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.UnitColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.UnitColumn] = value;
                 }
             }
 
@@ -3051,12 +3050,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'UnitConvert' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'UnitConvert' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.UnitConvertColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.UnitConvertColumn] = value;
                 }
             }
 
@@ -3071,12 +3070,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'UnitPrice' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'UnitPrice' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.UnitPriceColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.UnitPriceColumn] = value;
                 }
             }
 
@@ -3091,12 +3090,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Quantity' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Quantity' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.QuantityColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.QuantityColumn] = value;
                 }
             }
 
@@ -3111,12 +3110,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Amount' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Amount' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.AmountColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.AmountColumn] = value;
                 }
             }
 
@@ -3131,12 +3130,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Batch' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Batch' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.BatchColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.BatchColumn] = value;
                 }
             }
 
@@ -3151,12 +3150,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Serial' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Serial' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.SerialColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.SerialColumn] = value;
                 }
             }
 
@@ -3171,12 +3170,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Description' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Description' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.DescriptionColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.DescriptionColumn] = value;
                 }
             }
 
@@ -3191,12 +3190,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Sorted' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Sorted' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.SortedColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.SortedColumn] = value;
                 }
             }
 
@@ -3211,12 +3210,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'RefType' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'RefType' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.RefTypeColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.RefTypeColumn] = value;
                 }
             }
 
@@ -3231,12 +3230,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'StoreID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'StoreID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.StoreIDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.StoreIDColumn] = value;
                 }
             }
 
@@ -3251,12 +3250,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'QtyConvert' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'QtyConvert' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.QtyConvertColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.QtyConvertColumn] = value;
                 }
             }
 
@@ -3271,12 +3270,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.IDColumn] = value;
                 }
             }
 
@@ -3291,12 +3290,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Unit_Name' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Unit_Name' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER_DETAIL.Unit_NameColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER_DETAIL.Unit_NameColumn] = value;
                 }
             }
 
@@ -3775,7 +3774,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             public void AddSTOCK_TRANSFERRow(STOCK_TRANSFERRow row)
             {
-                this.Rows.Add((DataRow)row);
+                this.Rows.Add(row);
             }
 
             [DebuggerNonUserCode]
@@ -3784,21 +3783,21 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 STOCK_TRANSFERRow stockTransferRow = (STOCK_TRANSFERRow)this.NewRow();
                 object[] objArray = new object[12]
                 {
-         (object) FromStock_ID,
-         (object) ToStock_ID,
-         (object) IsBarcode,
-         (object) IsPrint,
-         (object) ID,
-         (object) RefDate,
-         (object) RefType,
-         (object) Amount,
-         (object) Description,
-         (object) Active,
-         (object) Employee_Name,
-         (object) Employee_ID
+                    FromStock_ID,
+                    ToStock_ID,
+                    IsBarcode,
+                    IsPrint,
+                    ID,
+                    RefDate,
+                    RefType,
+                    Amount,
+                    Description,
+                    Active,
+                    Employee_Name,
+                    Employee_ID
                 };
                 stockTransferRow.ItemArray = objArray;
-                this.Rows.Add((DataRow)stockTransferRow);
+                this.Rows.Add(stockTransferRow);
                 return stockTransferRow;
             }
 
@@ -3813,13 +3812,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             {
                 STOCK_TRANSFERDataTable transferDataTable = (STOCK_TRANSFERDataTable)base.Clone();
                 transferDataTable.InitVars();
-                return (DataTable)transferDataTable;
+                return transferDataTable;
             }
 
             [DebuggerNonUserCode]
             protected override DataTable CreateInstance()
             {
-                return (DataTable)new STOCK_TRANSFERDataTable();
+                return new STOCK_TRANSFERDataTable();
             }
 
             [DebuggerNonUserCode]
@@ -3842,29 +3841,29 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             private void InitClass()
             {
-                this.columnFromStock_ID = new DataColumn("FromStock_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnFromStock_ID = new DataColumn("FromStock_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnFromStock_ID);
-                this.columnToStock_ID = new DataColumn("ToStock_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnToStock_ID = new DataColumn("ToStock_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnToStock_ID);
-                this.columnIsBarcode = new DataColumn("IsBarcode", typeof(bool), (string)null, MappingType.Element);
+                this.columnIsBarcode = new DataColumn("IsBarcode", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsBarcode);
-                this.columnIsPrint = new DataColumn("IsPrint", typeof(bool), (string)null, MappingType.Element);
+                this.columnIsPrint = new DataColumn("IsPrint", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsPrint);
-                this.columnID = new DataColumn("ID", typeof(string), (string)null, MappingType.Element);
+                this.columnID = new DataColumn("ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.columnRefDate = new DataColumn("RefDate", typeof(DateTime), (string)null, MappingType.Element);
+                this.columnRefDate = new DataColumn("RefDate", typeof(DateTime), null, MappingType.Element);
                 base.Columns.Add(this.columnRefDate);
-                this.columnRefType = new DataColumn("RefType", typeof(int), (string)null, MappingType.Element);
+                this.columnRefType = new DataColumn("RefType", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRefType);
-                this.columnAmount = new DataColumn("Amount", typeof(Decimal), (string)null, MappingType.Element);
+                this.columnAmount = new DataColumn("Amount", typeof(Decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnAmount);
-                this.columnDescription = new DataColumn("Description", typeof(string), (string)null, MappingType.Element);
+                this.columnDescription = new DataColumn("Description", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDescription);
-                this.columnActive = new DataColumn("Active", typeof(bool), (string)null, MappingType.Element);
+                this.columnActive = new DataColumn("Active", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnActive);
-                this.columnEmployee_Name = new DataColumn("Employee_Name", typeof(string), (string)null, MappingType.Element);
+                this.columnEmployee_Name = new DataColumn("Employee_Name", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnEmployee_Name);
-                this.columnEmployee_ID = new DataColumn("Employee_ID", typeof(string), (string)null, MappingType.Element);
+                this.columnEmployee_ID = new DataColumn("Employee_ID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnEmployee_ID);
                 this.columnFromStock_ID.MaxLength = 20;
                 this.columnToStock_ID.MaxLength = 20;
@@ -3884,7 +3883,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             [DebuggerNonUserCode]
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
             {
-                return (DataRow)new STOCK_TRANSFERRow(builder);
+                return new STOCK_TRANSFERRow(builder);
             }
 
             [DebuggerNonUserCode]
@@ -3899,7 +3898,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowChanged(e);
                 if (this.STOCK_TRANSFERRowChangedEvent == null)
                     return;
-                this.STOCK_TRANSFERRowChangedEvent((object)this, new STOCK_TRANSFERRowChangeEvent((STOCK_TRANSFERRow)e.Row, e.Action));
+                this.STOCK_TRANSFERRowChangedEvent(this, new STOCK_TRANSFERRowChangeEvent((STOCK_TRANSFERRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -3908,7 +3907,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowChanging(e);
                 if (this.STOCK_TRANSFERRowChangingEvent == null)
                     return;
-                this.STOCK_TRANSFERRowChangingEvent((object)this, new STOCK_TRANSFERRowChangeEvent((STOCK_TRANSFERRow)e.Row, e.Action));
+                this.STOCK_TRANSFERRowChangingEvent(this, new STOCK_TRANSFERRowChangeEvent((STOCK_TRANSFERRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -3917,7 +3916,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowDeleted(e);
                 if (this.STOCK_TRANSFERRowDeletedEvent == null)
                     return;
-                this.STOCK_TRANSFERRowDeletedEvent((object)this, new STOCK_TRANSFERRowChangeEvent((STOCK_TRANSFERRow)e.Row, e.Action));
+                this.STOCK_TRANSFERRowDeletedEvent(this, new STOCK_TRANSFERRowChangeEvent((STOCK_TRANSFERRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
@@ -3926,13 +3925,13 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 base.OnRowDeleting(e);
                 if (this.STOCK_TRANSFERRowDeletingEvent == null)
                     return;
-                this.STOCK_TRANSFERRowDeletingEvent((object)this, new STOCK_TRANSFERRowChangeEvent((STOCK_TRANSFERRow)e.Row, e.Action));
+                this.STOCK_TRANSFERRowDeletingEvent(this, new STOCK_TRANSFERRowChangeEvent((STOCK_TRANSFERRow)e.Row, e.Action));
             }
 
             [DebuggerNonUserCode]
             public void RemoveSTOCK_TRANSFERRow(STOCK_TRANSFERRow row)
             {
-                this.Rows.Remove((DataRow)row);
+                this.Rows.Remove(row);
             }
 
             [DebuggerNonUserCode]
@@ -3946,44 +3945,44 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 xmlSchemaAny1.MinOccurs = new Decimal(0);
                 xmlSchemaAny1.MaxOccurs = Decimal.MaxValue;
                 xmlSchemaAny1.ProcessContents = XmlSchemaContentProcessing.Lax;
-                ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny1);
+                schemaSequence.Items.Add(xmlSchemaAny1);
                 XmlSchemaAny xmlSchemaAny2 = new XmlSchemaAny();
                 xmlSchemaAny2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
                 xmlSchemaAny2.MinOccurs = new Decimal(1);
                 xmlSchemaAny2.ProcessContents = XmlSchemaContentProcessing.Lax;
-                ((XmlSchemaGroupBase)schemaSequence).Items.Add((XmlSchemaObject)xmlSchemaAny2);
+                schemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute schemaAttribute1 = new XmlSchemaAttribute();
                 schemaAttribute1.Name = "namespace";
                 schemaAttribute1.FixedValue = transferDetailDetail.Namespace;
-                schemaComplexType.Attributes.Add((XmlSchemaObject)schemaAttribute1);
+                schemaComplexType.Attributes.Add(schemaAttribute1);
                 XmlSchemaAttribute schemaAttribute2 = new XmlSchemaAttribute();
                 schemaAttribute2.Name = "tableTypeName";
                 schemaAttribute2.FixedValue = "STOCK_TRANSFERDataTable";
-                schemaComplexType.Attributes.Add((XmlSchemaObject)schemaAttribute2);
+                schemaComplexType.Attributes.Add(schemaAttribute2);
                 schemaComplexType.Particle = schemaSequence;
                 XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
-                if (xs.Contains(((XmlSchema)schemaSerializable).TargetNamespace))
+                if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     MemoryStream memoryStream1 = new MemoryStream();
                     MemoryStream memoryStream2 = new MemoryStream();
                     try
                     {
-                        XmlSchema current = (XmlSchema)null;
-                        ((XmlSchema)schemaSerializable).Write((Stream)memoryStream1);
+                        XmlSchema current = null;
+                        schemaSerializable.Write(memoryStream1);
                         IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
-                        while (((IEnumerator)enumerator).MoveNext())
+                        while (enumerator.MoveNext())
                         {
-                            current = (XmlSchema)((IEnumerator)enumerator).Current;
-                            ((Stream)memoryStream2).SetLength(0L);
-                            ((XmlSchema)current).Write((Stream)memoryStream2);
-                            if (((Stream)memoryStream1).Length == ((Stream)memoryStream2).Length)
+                            current = (XmlSchema)enumerator.Current;
+                            memoryStream2.SetLength(0L);
+                            current.Write(memoryStream2);
+                            if (memoryStream1.Length == memoryStream2.Length)
                             {
-                                ((Stream)memoryStream1).Position = 0L;
-                                ((Stream)memoryStream2).Position = 0L;
+                                memoryStream1.Position = 0L;
+                                memoryStream2.Position = 0L;
                                 do
                                     ;
-                                while (((Stream)memoryStream1).Position != ((Stream)memoryStream1).Length && ((Stream)memoryStream1).ReadByte() == ((Stream)memoryStream2).ReadByte());
-                                if (((Stream)memoryStream1).Position == ((Stream)memoryStream1).Length)
+                                while (memoryStream1.Position != memoryStream1.Length && memoryStream1.ReadByte() == memoryStream2.ReadByte());
+                                if (memoryStream1.Position == memoryStream1.Length)
                                     return schemaComplexType;
                             }
                         }
@@ -3991,9 +3990,9 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     finally
                     {
                         if (memoryStream1 != null)
-                            ((Stream)memoryStream1).Close();
+                            memoryStream1.Close();
                         if (memoryStream2 != null)
-                            ((Stream)memoryStream2).Close();
+                            memoryStream2.Close();
                     }
                 }
                 xs.Add(schemaSerializable);
@@ -4024,12 +4023,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'FromStock_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'FromStock_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.FromStock_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.FromStock_IDColumn] = value;
                 }
             }
 
@@ -4044,12 +4043,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'ToStock_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'ToStock_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.ToStock_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.ToStock_IDColumn] = value;
                 }
             }
 
@@ -4064,12 +4063,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'IsBarcode' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'IsBarcode' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.IsBarcodeColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.IsBarcodeColumn] = value;
                 }
             }
 
@@ -4084,12 +4083,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'IsPrint' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'IsPrint' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.IsPrintColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.IsPrintColumn] = value;
                 }
             }
 
@@ -4104,12 +4103,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.IDColumn] = value;
                 }
             }
 
@@ -4124,12 +4123,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'RefDate' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'RefDate' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.RefDateColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.RefDateColumn] = value;
                 }
             }
 
@@ -4144,12 +4143,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'RefType' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'RefType' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.RefTypeColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.RefTypeColumn] = value;
                 }
             }
 
@@ -4164,12 +4163,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Amount' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Amount' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.AmountColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.AmountColumn] = value;
                 }
             }
 
@@ -4184,12 +4183,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Description' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Description' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.DescriptionColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.DescriptionColumn] = value;
                 }
             }
 
@@ -4204,12 +4203,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Active' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Active' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.ActiveColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.ActiveColumn] = value;
                 }
             }
 
@@ -4224,12 +4223,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Employee_Name' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Employee_Name' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.Employee_NameColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.Employee_NameColumn] = value;
                 }
             }
 
@@ -4244,12 +4243,12 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     }
                     catch (InvalidCastException ex)
                     {
-                        throw new StrongTypingException("'Employee_ID' column has a null value.", (Exception)ex);
+                        throw new StrongTypingException("'Employee_ID' column has a null value.", ex);
                     }
                 }
                 set
                 {
-                    this[this.tableSTOCK_TRANSFER.Employee_IDColumn] = (object)value;
+                    this[this.tableSTOCK_TRANSFER.Employee_IDColumn] = value;
                 }
             }
 
