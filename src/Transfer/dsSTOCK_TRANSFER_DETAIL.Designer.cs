@@ -152,10 +152,10 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
         [DebuggerNonUserCode]
         public override DataSet Clone()
         {
-            dsSTOCK_TRANSFER_DETAIL transferDetailDetail = (dsSTOCK_TRANSFER_DETAIL)base.Clone();
-            transferDetailDetail.InitVars();
-            transferDetailDetail.SchemaSerializationMode = this.SchemaSerializationMode;
-            return transferDetailDetail;
+            dsSTOCK_TRANSFER_DETAIL cln = (dsSTOCK_TRANSFER_DETAIL)base.Clone();
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
         }
 
         [DebuggerNonUserCode]
@@ -288,14 +288,14 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
         [DebuggerNonUserCode]
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs)
         {
-            dsSTOCK_TRANSFER_DETAIL transferDetailDetail = new dsSTOCK_TRANSFER_DETAIL();
+            dsSTOCK_TRANSFER_DETAIL ds = new dsSTOCK_TRANSFER_DETAIL();
             XmlSchemaComplexType schemaComplexType = new XmlSchemaComplexType();
             XmlSchemaSequence schemaSequence = new XmlSchemaSequence();
             XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
-            xmlSchemaAny.Namespace = transferDetailDetail.Namespace;
+            xmlSchemaAny.Namespace = ds.Namespace;
             schemaSequence.Items.Add(xmlSchemaAny);
             schemaComplexType.Particle = schemaSequence;
-            XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
+            XmlSchema schemaSerializable = ds.GetSchemaSerializable();
             if (xs.Contains(schemaSerializable.TargetNamespace))
             {
                 MemoryStream memoryStream1 = new MemoryStream();
@@ -513,7 +513,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             public STOCK_TRANSFER_ByDateRow AddSTOCK_TRANSFER_ByDateRow(bool IsPrint, bool IsBarcode, string ID, DateTime RefDate, int RefType, string FromStock_ID, string ToStock_ID, Decimal Amount, string Description, bool Active, string Employee_Name, string Employee_ID)
             {
                 STOCK_TRANSFER_ByDateRow transferByDateRow = (STOCK_TRANSFER_ByDateRow)this.NewRow();
-                object[] objArray = new object[12]
+                object[] columnValuesArray = new object[12]
                 {
                     IsPrint,
                     IsBarcode,
@@ -528,7 +528,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     Employee_Name,
                     Employee_ID
                 };
-                transferByDateRow.ItemArray = objArray;
+                transferByDateRow.ItemArray = columnValuesArray;
                 this.Rows.Add(transferByDateRow);
                 return transferByDateRow;
             }
@@ -670,7 +670,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             {
                 XmlSchemaComplexType schemaComplexType = new XmlSchemaComplexType();
                 XmlSchemaSequence schemaSequence = new XmlSchemaSequence();
-                dsSTOCK_TRANSFER_DETAIL transferDetailDetail = new dsSTOCK_TRANSFER_DETAIL();
+                dsSTOCK_TRANSFER_DETAIL ds = new dsSTOCK_TRANSFER_DETAIL();
                 XmlSchemaAny xmlSchemaAny1 = new XmlSchemaAny();
                 xmlSchemaAny1.Namespace = "http://www.w3.org/2001/XMLSchema";
                 xmlSchemaAny1.MinOccurs = new Decimal(0);
@@ -684,14 +684,14 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 schemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute schemaAttribute1 = new XmlSchemaAttribute();
                 schemaAttribute1.Name = "namespace";
-                schemaAttribute1.FixedValue = transferDetailDetail.Namespace;
+                schemaAttribute1.FixedValue = ds.Namespace;
                 schemaComplexType.Attributes.Add(schemaAttribute1);
                 XmlSchemaAttribute schemaAttribute2 = new XmlSchemaAttribute();
                 schemaAttribute2.Name = "tableTypeName";
                 schemaAttribute2.FixedValue = "STOCK_TRANSFER_ByDateDataTable";
                 schemaComplexType.Attributes.Add(schemaAttribute2);
                 schemaComplexType.Particle = schemaSequence;
-                XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
+                XmlSchema schemaSerializable = ds.GetSchemaSerializable();
                 if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     MemoryStream memoryStream1 = new MemoryStream();
@@ -1382,7 +1382,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             public STOCK_TRANSFER_DETAIL_ByDateRow AddSTOCK_TRANSFER_DETAIL_ByDateRow(string Product_ID, string Product_Name, string OutStock, string InStock, string Unit, Decimal UnitPrice, Decimal Quantity, Decimal Amount, string Batch, string Serial, string Description, string Transfer_ID, int RefType, Guid ID, string Unit_ID, string Unit_Name, string InStock_Name, string OutStock_Name, DateTime RefDate)
             {
                 STOCK_TRANSFER_DETAIL_ByDateRow detailByDateRow = (STOCK_TRANSFER_DETAIL_ByDateRow)this.NewRow();
-                object[] objArray = new object[19]
+                object[] columnValuesArray = new object[19]
                 {
                     Product_ID,
                     Product_Name,
@@ -1404,7 +1404,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     OutStock_Name,
                     RefDate
                 };
-                detailByDateRow.ItemArray = objArray;
+                detailByDateRow.ItemArray = columnValuesArray;
                 this.Rows.Add(detailByDateRow);
                 return detailByDateRow;
             }
@@ -1574,7 +1574,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             {
                 XmlSchemaComplexType schemaComplexType = new XmlSchemaComplexType();
                 XmlSchemaSequence schemaSequence = new XmlSchemaSequence();
-                dsSTOCK_TRANSFER_DETAIL transferDetailDetail = new dsSTOCK_TRANSFER_DETAIL();
+                dsSTOCK_TRANSFER_DETAIL ds = new dsSTOCK_TRANSFER_DETAIL();
                 XmlSchemaAny xmlSchemaAny1 = new XmlSchemaAny();
                 xmlSchemaAny1.Namespace = "http://www.w3.org/2001/XMLSchema";
                 xmlSchemaAny1.MinOccurs = new Decimal(0);
@@ -1588,14 +1588,14 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 schemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute schemaAttribute1 = new XmlSchemaAttribute();
                 schemaAttribute1.Name = "namespace";
-                schemaAttribute1.FixedValue = transferDetailDetail.Namespace;
+                schemaAttribute1.FixedValue = ds.Namespace;
                 schemaComplexType.Attributes.Add(schemaAttribute1);
                 XmlSchemaAttribute schemaAttribute2 = new XmlSchemaAttribute();
                 schemaAttribute2.Name = "tableTypeName";
                 schemaAttribute2.FixedValue = "STOCK_TRANSFER_DETAIL_ByDateDataTable";
                 schemaComplexType.Attributes.Add(schemaAttribute2);
                 schemaComplexType.Particle = schemaSequence;
-                XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
+                XmlSchema schemaSerializable = ds.GetSchemaSerializable();
                 if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     MemoryStream memoryStream1 = new MemoryStream();
@@ -2538,7 +2538,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             public STOCK_TRANSFER_DETAILRow AddSTOCK_TRANSFER_DETAILRow(int Error, int Product_Type_ID, string ErrorText, string Transfer_ID, string Product_ID, string ItemID, string Product_Name, string OutStock, string InStock, string Unit, Decimal UnitConvert, Decimal UnitPrice, Decimal Quantity, Decimal Amount, string Batch, string Serial, string Description, long Sorted, int RefType, long StoreID, Decimal QtyConvert, Guid ID, string Unit_Name)
             {
                 STOCK_TRANSFER_DETAILRow transferDetailRow = (STOCK_TRANSFER_DETAILRow)this.NewRow();
-                object[] objArray = new object[23]
+                object[] columnValuesArray = new object[23]
                 {
                     Error,
                     Product_Type_ID,
@@ -2564,7 +2564,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     ID,
                     Unit_Name
                 };
-                transferDetailRow.ItemArray = objArray;
+                transferDetailRow.ItemArray = columnValuesArray;
                 this.Rows.Add(transferDetailRow);
                 return transferDetailRow;
             }
@@ -2766,7 +2766,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             {
                 XmlSchemaComplexType schemaComplexType = new XmlSchemaComplexType();
                 XmlSchemaSequence schemaSequence = new XmlSchemaSequence();
-                dsSTOCK_TRANSFER_DETAIL transferDetailDetail = new dsSTOCK_TRANSFER_DETAIL();
+                dsSTOCK_TRANSFER_DETAIL ds = new dsSTOCK_TRANSFER_DETAIL();
                 XmlSchemaAny xmlSchemaAny1 = new XmlSchemaAny();
                 xmlSchemaAny1.Namespace = "http://www.w3.org/2001/XMLSchema";
                 xmlSchemaAny1.MinOccurs = new Decimal(0);
@@ -2780,14 +2780,14 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 schemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute schemaAttribute1 = new XmlSchemaAttribute();
                 schemaAttribute1.Name = "namespace";
-                schemaAttribute1.FixedValue = transferDetailDetail.Namespace;
+                schemaAttribute1.FixedValue = ds.Namespace;
                 schemaComplexType.Attributes.Add(schemaAttribute1);
                 XmlSchemaAttribute schemaAttribute2 = new XmlSchemaAttribute();
                 schemaAttribute2.Name = "tableTypeName";
                 schemaAttribute2.FixedValue = "STOCK_TRANSFER_DETAILDataTable";
                 schemaComplexType.Attributes.Add(schemaAttribute2);
                 schemaComplexType.Particle = schemaSequence;
-                XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
+                XmlSchema schemaSerializable = ds.GetSchemaSerializable();
                 if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     MemoryStream memoryStream1 = new MemoryStream();
@@ -3781,7 +3781,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             public STOCK_TRANSFERRow AddSTOCK_TRANSFERRow(string FromStock_ID, string ToStock_ID, bool IsBarcode, bool IsPrint, string ID, DateTime RefDate, int RefType, Decimal Amount, string Description, bool Active, string Employee_Name, string Employee_ID)
             {
                 STOCK_TRANSFERRow stockTransferRow = (STOCK_TRANSFERRow)this.NewRow();
-                object[] objArray = new object[12]
+                object[] columnValuesArray = new object[12]
                 {
                     FromStock_ID,
                     ToStock_ID,
@@ -3796,7 +3796,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                     Employee_Name,
                     Employee_ID
                 };
-                stockTransferRow.ItemArray = objArray;
+                stockTransferRow.ItemArray = columnValuesArray;
                 this.Rows.Add(stockTransferRow);
                 return stockTransferRow;
             }
@@ -3939,7 +3939,7 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
             {
                 XmlSchemaComplexType schemaComplexType = new XmlSchemaComplexType();
                 XmlSchemaSequence schemaSequence = new XmlSchemaSequence();
-                dsSTOCK_TRANSFER_DETAIL transferDetailDetail = new dsSTOCK_TRANSFER_DETAIL();
+                dsSTOCK_TRANSFER_DETAIL ds = new dsSTOCK_TRANSFER_DETAIL();
                 XmlSchemaAny xmlSchemaAny1 = new XmlSchemaAny();
                 xmlSchemaAny1.Namespace = "http://www.w3.org/2001/XMLSchema";
                 xmlSchemaAny1.MinOccurs = new Decimal(0);
@@ -3953,14 +3953,14 @@ namespace Prirenor.Inventory.Core.Inventory.Transfer
                 schemaSequence.Items.Add(xmlSchemaAny2);
                 XmlSchemaAttribute schemaAttribute1 = new XmlSchemaAttribute();
                 schemaAttribute1.Name = "namespace";
-                schemaAttribute1.FixedValue = transferDetailDetail.Namespace;
+                schemaAttribute1.FixedValue = ds.Namespace;
                 schemaComplexType.Attributes.Add(schemaAttribute1);
                 XmlSchemaAttribute schemaAttribute2 = new XmlSchemaAttribute();
                 schemaAttribute2.Name = "tableTypeName";
                 schemaAttribute2.FixedValue = "STOCK_TRANSFERDataTable";
                 schemaComplexType.Attributes.Add(schemaAttribute2);
                 schemaComplexType.Particle = schemaSequence;
-                XmlSchema schemaSerializable = transferDetailDetail.GetSchemaSerializable();
+                XmlSchema schemaSerializable = ds.GetSchemaSerializable();
                 if (xs.Contains(schemaSerializable.TargetNamespace))
                 {
                     MemoryStream memoryStream1 = new MemoryStream();
